@@ -259,7 +259,7 @@ namespace App.BO {
         /// <value>
         /// The component.
         /// </value>
-        public List<Components> Component { get; set; }
+        public List<ProductComponent> Component { get; set; }
 
         /// <summary>
         /// Gets or sets Your Rate Structure
