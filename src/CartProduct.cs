@@ -1,5 +1,4 @@
 namespace App.BO {
-    using App.BO;
     using System;
     using System.Collections.Generic;
 
