@@ -254,7 +254,7 @@ namespace App.BO {
         public DateTime? PreorderAvailableDate { get; set; }
 
         /// <summary>
-        /// Gets or sets the INT21 Components
+        /// Gets or sets the components.
         /// </summary>
         /// <value>
         /// The component.
